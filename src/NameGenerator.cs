@@ -192,10 +192,9 @@ public class NameGenerator : MonoBehaviour {
 	/// empty, and indexing an empty list throws ArgumentOutOfRangeException.
 	/// </summary>
 	public void getRandomName(){
-		// The int overload of Random.Range excludes its upper bound, so rand is always between 0
-		// and 28. Every list read below must therefore hold at least 29 entries. Entries from
-		// index 29 onward are never picked.
-		int rand = Random.Range (0, 29);
+		// The int overload of Random.Range excludes its upper bound, so rand covers every entry of
+		// the list read below: the series lists hold 38 entries, the others as many as the animals.
+		int rand = Random.Range (0, (MYID.myid == 5 ? series : animales).Count);
 		// Category ids are 1 animals, 2 jobs, 3 characters, 4 celebrities, 5 series, 6 films, 7
 		// places, 8 colours and 9 the player's own word. The TR, AL, FR and EN variants keep this
 		// same mapping, so a new category needs a case in all five methods.
@@ -243,8 +242,8 @@ public class NameGenerator : MonoBehaviour {
 	/// has run.
 	/// </summary>
 	public void getRandomNameTR(){
-		// Returns 0 to 28, as in getRandomName.
-		int rand = Random.Range (0, 29);
+		// Covers the whole list, as in getRandomName.
+		int rand = Random.Range (0, (MYID.myid == 5 ? seriesTR : animalesTR).Count);
 		switch (MYID.myid) {
 		case 1:
 			cartel.GetComponent<Text> ().text = animalesTR [rand];
@@ -283,7 +282,7 @@ public class NameGenerator : MonoBehaviour {
 	/// has run.
 	/// </summary>
 	public void getRandomNameAL(){
-		int rand = Random.Range (0, 29);
+		int rand = Random.Range (0, (MYID.myid == 5 ? seriesAL : animalesAL).Count);
 		switch (MYID.myid) {
 		case 1:
 			cartel.GetComponent<Text> ().text = animalesAL [rand];
@@ -322,7 +321,7 @@ public class NameGenerator : MonoBehaviour {
 	/// has run.
 	/// </summary>
 	public void getRandomNameFR(){
-		int rand = Random.Range (0, 29);
+		int rand = Random.Range (0, (MYID.myid == 5 ? seriesFR : animalesFR).Count);
 		switch (MYID.myid) {
 		case 1:
 			cartel.GetComponent<Text> ().text = animalesFR [rand];
@@ -361,7 +360,7 @@ public class NameGenerator : MonoBehaviour {
 	/// has run.
 	/// </summary>
 	public void getRandomNameEN(){
-		int rand = Random.Range (0, 29);
+		int rand = Random.Range (0, (MYID.myid == 5 ? seriesEN : animalesEN).Count);
 		switch (MYID.myid) {
 		case 1:
 			cartel.GetComponent<Text> ().text = animalesEN [rand];
@@ -443,9 +442,6 @@ public class NameGenerator : MonoBehaviour {
 		animalesFR.Add("Requin");
 		
 	}
-	/// <summary>
-	/// Entry order matters only for the draw range: only indices 0 to 28 can be shown.
-	/// </summary>
 	public void rellenarListaAnimales() {
 		animales.Add("Abeja");
 		animales.Add("Aguila");
@@ -911,7 +907,7 @@ public class NameGenerator : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// This list holds 38 entries, but only the first 29 can ever be drawn.
+	/// This list holds 38 entries.
 	/// </summary>
 	public void rellenarListaSeries() {
 		series.Add("The Wire");
@@ -955,7 +951,7 @@ public class NameGenerator : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Holds 38 entries, and some titles appear twice. Only the first 29 are reachable.
+	/// Holds 38 entries, and some titles appear twice.
 	/// </summary>
 	public void rellenarListaSeriesTR() {
 		seriesTR.Add("How I Met Your Mother");
@@ -998,7 +994,7 @@ public class NameGenerator : MonoBehaviour {
 		seriesTR.Add("Vikings");
 	}
 	/// <summary>
-	/// Holds 38 entries, and some titles appear twice. Only the first 29 are reachable.
+	/// Holds 38 entries, and some titles appear twice.
 	/// </summary>
 	public void rellenarListaSeriesFR() {
 		seriesFR.Add("How I Met Your Mother");
@@ -1041,7 +1037,7 @@ public class NameGenerator : MonoBehaviour {
 		seriesFR.Add("Vikings");
 	}
 	/// <summary>
-	/// Holds 38 entries. Only the first 29 are reachable.
+	/// Holds 38 entries.
 	/// </summary>
 	public void rellenarListaSeriesEN() {
 		seriesEN.Add("How I Met Your Mother");
@@ -1612,7 +1608,7 @@ public class NameGenerator : MonoBehaviour {
 		lugaresAL.Add("Vatikanstadt, Staat Vatikanstadt");
 	}
 	/// <summary>
-	/// Holds 38 entries. Only the first 29 are reachable.
+	/// Holds 38 entries.
 	/// </summary>
 	public void rellenarListaSeriesAL() {
 		seriesAL.Add("The Wire");

@@ -60,17 +60,17 @@ public class NameGeneratorTests {
 	[InlineData(3, "", "getRandomName")]
 	[InlineData(4, "FR", "getRandomNameFR")]
 	[InlineData(5, "EN", "getRandomNameEN")]
-	public void DrawShowsOnlyTheFirst29EntriesOfTheSameList(int language, string suffix, string draw) {
-		// The series lists hold 38 entries; the draw index runs from 0 to 28.
-		Start(language, 5);
-		List<string> reachable = List("series" + suffix).GetRange(0, 29);
-		HashSet<string> shown = new HashSet<string>();
-		for (int i = 0; i < 300; i++) {
-			typeof(NameGenerator).GetMethod(draw).Invoke(generator, null);
-			Assert.Contains(sign.text, reachable);
-			shown.Add(sign.text);
+	public void DrawShowsEveryEntryOfTheSameList(int language, string suffix, string draw) {
+		// The series lists hold 38 entries, the others 30; each draw may show any of them.
+		for (int category = 1; category <= 8; category++) {
+			Start(language, category);
+			HashSet<string> shown = new HashSet<string>();
+			for (int i = 0; i < 1000; i++) {
+				typeof(NameGenerator).GetMethod(draw).Invoke(generator, null);
+				shown.Add(sign.text);
+			}
+			Assert.True(shown.SetEquals(List(categoryLists[category - 1] + suffix)));
 		}
-		Assert.True(shown.Count > 1);
 	}
 
 	[Fact]
